@@ -1,3 +1,5 @@
+using System;
+using System.Drawing;
 using static System.Net.Mime.MediaTypeNames;
 using 字库;
 
@@ -9,6 +11,11 @@ namespace 界面库
     /// </summary>
     public class 按钮 : 文本框
     {
+        public event EventHandler 被点击;
 
+        public override void 点击(Point 点)
+        {
+            被点击?.Invoke(this, EventArgs.Empty);
+        }
     }
 }
