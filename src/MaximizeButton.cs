@@ -1,5 +1,4 @@
 using System.Drawing;
-using 界面库;
 
 namespace 界面库
 {

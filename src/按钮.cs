@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using static System.Net.Mime.MediaTypeNames;
 using 字库;
 
 namespace 界面库

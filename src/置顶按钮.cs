@@ -1,7 +1,4 @@
 using System.Drawing;
-using System.Linq.Expressions;
-using System.Security.Policy;
-using System.Windows.Forms;
 
 namespace 界面库
 {
