@@ -12,7 +12,7 @@ namespace 界面库
             float centerY = rect.Top + rect.Height / 2 - 线条宽度;
             float right = rect.Right - rect.Width * 边距比;
 
-            using (Pen pen = new Pen(字体颜色, (float)线条宽度))
+            using (Pen pen = new Pen(字体颜色, 线条宽度))
             {
                 绘图器.DrawLine(pen, left, centerY, right, centerY);
             }

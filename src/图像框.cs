@@ -14,7 +14,7 @@ namespace 界面库
             get; set;
         } // 用来显示的图片对象
 
-        public override void 本控件最后绘图(System.Drawing.Graphics 绘图器, System.Drawing.Rectangle rect)
+        public override void 本控件最后绘图(Graphics 绘图器, Rectangle rect)
         {
             // Without an image nothing is drawn.
             if (图像 == null) return;
