@@ -38,8 +38,8 @@ namespace 界面库
                     // 3. 清除两浮块重叠部分
                     using (Pen bgPen = new Pen(背景色, 线条宽度))
                     {
-                        // Painting over with the background colour hides the front square's lines
-                        // inside the back one, so the second square appears to sit behind.
+                        // Painting over with the background colour hides the second square's lines
+                        // inside the first one, so the second square appears to sit behind.
                         绘图器.DrawRectangle(bgPen, left + shift, top + shift + 线条宽度, width - shift - 线条宽度, height - shift - 线条宽度);
                     }
                 }
